@@ -7,6 +7,345 @@ namespace SMTVEditor
      @brief Main class for handling the user interface.*/
     public partial class Main : Form
     {
+        /* <summary> Initialize the compendium/enemy table data in the UI. </summary>*/
+        private void InitializeDemonTable()
+        {
+            string[] demons = smtv.GetAllNames("Demon");
+            string[] items = smtv.GetAllNames("Item");
+            string[] quests = smtv.GetAllNames("Quest");
+            string[] races = smtv.GetAllNames("Race");
+            string[] resistances = smtv.GetAllNames("Resistance");
+            string[] skills = smtv.GetAllNames("Skill");
+
+            lvCmp.Columns.Add("Name", -2, HorizontalAlignment.Left);
+            lvEne.Columns.Add("Name", -2, HorizontalAlignment.Left);
+            // Compendium and enemy records are both listed by demon name, row i for record i.
+            for (int i = 0; i < demons.Length; i++)
+            {
+                lvCmp.Items.Insert(i, new ListViewItem(demons[i]));
+                lvEne.Items.Insert(i, new ListViewItem(demons[i]));
+            }
+            cbCmpRace.Items.AddRange(races);
+            cbCmpEle1.Items.AddRange(resistances);
+            cbCmpEle2.Items.AddRange(resistances);
+            cbCmpEle3.Items.AddRange(resistances);
+            cbCmpEle4.Items.AddRange(resistances);
+            cbCmpEle5.Items.AddRange(resistances);
+            cbCmpEle6.Items.AddRange(resistances);
+            cbCmpEle7.Items.AddRange(resistances);
+            cbCmpEle8.Items.AddRange(resistances);
+            cbCmpAil1.Items.AddRange(resistances);
+            cbCmpAil2.Items.AddRange(resistances);
+            cbCmpAil3.Items.AddRange(resistances);
+            cbCmpAil4.Items.AddRange(resistances);
+            cbCmpAil5.Items.AddRange(resistances);
+            cbCmpAil6.Items.AddRange(resistances);
+            cbCmpSkl1.Items.AddRange(skills);
+            cbCmpSkl2.Items.AddRange(skills);
+            cbCmpSkl3.Items.AddRange(skills);
+            cbCmpSkl4.Items.AddRange(skills);
+            cbCmpSkl5.Items.AddRange(skills);
+            cbCmpSkl6.Items.AddRange(skills);
+            cbCmpSkl7.Items.AddRange(skills);
+            cbCmpSkl8.Items.AddRange(skills);
+            cbCmpLSkl1.Items.AddRange(skills);
+            cbCmpLSkl2.Items.AddRange(skills);
+            cbCmpLSkl3.Items.AddRange(skills);
+            cbCmpLSkl4.Items.AddRange(skills);
+            cbCmpLSkl5.Items.AddRange(skills);
+            cbCmpLSkl6.Items.AddRange(skills);
+            cbCmpLSkl7.Items.AddRange(skills);
+            cbCmpLSkl8.Items.AddRange(skills);
+            cbEneEle1.Items.AddRange(resistances);
+            cbEneEle2.Items.AddRange(resistances);
+            cbEneEle3.Items.AddRange(resistances);
+            cbEneEle4.Items.AddRange(resistances);
+            cbEneEle5.Items.AddRange(resistances);
+            cbEneEle6.Items.AddRange(resistances);
+            cbEneEle7.Items.AddRange(resistances);
+            cbEneEle8.Items.AddRange(resistances);
+            cbEneAil1.Items.AddRange(resistances);
+            cbEneAil2.Items.AddRange(resistances);
+            cbEneAil3.Items.AddRange(resistances);
+            cbEneAil4.Items.AddRange(resistances);
+            cbEneAil5.Items.AddRange(resistances);
+            cbEneAil6.Items.AddRange(resistances);
+            cbEneSkl1.Items.AddRange(skills);
+            cbEneSkl2.Items.AddRange(skills);
+            cbEneSkl3.Items.AddRange(skills);
+            cbEneSkl4.Items.AddRange(skills);
+            cbEneSkl5.Items.AddRange(skills);
+            cbEneSkl6.Items.AddRange(skills);
+            cbEneSkl7.Items.AddRange(skills);
+            cbEneSkl8.Items.AddRange(skills);
+            cbEneItm1.Items.AddRange(items);
+            cbEneItm2.Items.AddRange(items);
+            cbEneItm3.Items.AddRange(items);
+            cbEneQst1.Items.AddRange(quests);
+            cbEneQst2.Items.AddRange(quests);
+            cbEneQst3.Items.AddRange(quests);
+        }
+        /* <summary> Loads a demon file and initializes the compendium and enemy UI. </summary>*/
+        private void miDem_Click(object sender, EventArgs e)
+        {
+            if (fc.ValidateFile("Demon"))
+            {
+                // The compendium and the enemy records lie in the same file, so both editors get
+                // the same path.
+                cmp.FilePath = fc.FilePath;
+                ene.FilePath = fc.FilePath;
+                tabMain.SelectedTab = tabCmp;
+                btnCmp.Enabled = true;
+                lvCmp.Enabled = true;
+                gbCmpStat.Enabled = true;
+                gbCmpEle.Enabled = true;
+                gbCmpAil.Enabled = true;
+                gbCmpSkl.Enabled = true;
+                gbCmpLSkl.Enabled = true;
+                gbCmpOth.Enabled = true;
+
+                btnEne.Enabled = true;
+                lvEne.Enabled = true;
+                gbEneStat.Enabled = true;
+                gbEneEle.Enabled = true;
+                gbEneAil.Enabled = true;
+                gbEneSkl.Enabled = true;
+                gbEneItm.Enabled = true;
+                gbEneTurn.Enabled = true;
+                gbEneOth.Enabled = true;
+                lvCmp.Items[0].Selected = true;
+                lvEne.Items[0].Selected = true;
+            }
+            else MessageBox.Show("This file is not valid!", "SMTV Editor");
+        }
+        /* <summary> Retrieves the compendium data when the compendium list index changes. </summary>*/
+        private void lvCmp_ItemSelectionChanged(object sender, ListViewItemSelectionChangedEventArgs e)
+        {
+            if (lvCmp.SelectedItems.Count > 0)
+            {
+                int lvIndex = lvCmp.SelectedItems[0].Index;
+                cmp.GetData(lvIndex);
+                SetCompendiumUI();
+            }
+        }
+        /* <summary> Set the compendium UI with the selected data. </summary>*/
+        private void SetCompendiumUI()
+        {
+            numCmpStat1.Value = cmp.Level;
+            numCmpStat2.Value = cmp.HP;
+            numCmpStat3.Value = cmp.MP;
+            numCmpStat4.Value = cmp.Strength;
+            numCmpStat5.Value = cmp.Vitality;
+            numCmpStat6.Value = cmp.Magic;
+            numCmpStat7.Value = cmp.Agility;
+            numCmpStat8.Value = cmp.Luck;
+
+            cbCmpEle1.SelectedIndex = cbCmpEle1.FindStringExact(smtv.GetName("Resistance", cmp.ElementAffinity[0]));
+            cbCmpEle2.SelectedIndex = cbCmpEle2.FindStringExact(smtv.GetName("Resistance", cmp.ElementAffinity[1]));
+            cbCmpEle3.SelectedIndex = cbCmpEle3.FindStringExact(smtv.GetName("Resistance", cmp.ElementAffinity[2]));
+            cbCmpEle4.SelectedIndex = cbCmpEle4.FindStringExact(smtv.GetName("Resistance", cmp.ElementAffinity[3]));
+            cbCmpEle5.SelectedIndex = cbCmpEle5.FindStringExact(smtv.GetName("Resistance", cmp.ElementAffinity[4]));
+            cbCmpEle6.SelectedIndex = cbCmpEle6.FindStringExact(smtv.GetName("Resistance", cmp.ElementAffinity[5]));
+            cbCmpEle7.SelectedIndex = cbCmpEle7.FindStringExact(smtv.GetName("Resistance", cmp.ElementAffinity[6]));
+            cbCmpEle8.SelectedIndex = cbCmpEle8.FindStringExact(smtv.GetName("Resistance", cmp.ElementAffinity[7]));
+            cbCmpAil1.SelectedIndex = cbCmpAil1.FindStringExact(smtv.GetName("Resistance", cmp.AilmentAffinity[0]));
+            cbCmpAil2.SelectedIndex = cbCmpAil2.FindStringExact(smtv.GetName("Resistance", cmp.AilmentAffinity[1]));
+            cbCmpAil3.SelectedIndex = cbCmpAil3.FindStringExact(smtv.GetName("Resistance", cmp.AilmentAffinity[2]));
+            cbCmpAil4.SelectedIndex = cbCmpAil4.FindStringExact(smtv.GetName("Resistance", cmp.AilmentAffinity[3]));
+            cbCmpAil5.SelectedIndex = cbCmpAil5.FindStringExact(smtv.GetName("Resistance", cmp.AilmentAffinity[4]));
+            cbCmpAil6.SelectedIndex = cbCmpAil6.FindStringExact(smtv.GetName("Resistance", cmp.AilmentAffinity[5]));
+
+            numCmpEle1.Value = cmp.Potential[0];
+            numCmpEle2.Value = cmp.Potential[1];
+            numCmpEle3.Value = cmp.Potential[2];
+            numCmpEle4.Value = cmp.Potential[3];
+            numCmpEle5.Value = cmp.Potential[4];
+            numCmpEle6.Value = cmp.Potential[5];
+            numCmpEle7.Value = cmp.Potential[6];
+            numCmpEle8.Value = cmp.Potential[7];
+            numCmpEle9.Value = cmp.Potential[8];
+            // Potential slots 9 and 10 are shown crossed, as SaveEnemyUI describes: numCmpEle11
+            // (Support) shows slot 9 and numCmpEle10 (Recovery) slot 10.
+            numCmpEle11.Value = cmp.Potential[9];
+            numCmpEle10.Value = cmp.Potential[10];
+
+            cbCmpSkl1.SelectedIndex = cmp.Skill[0];
+            cbCmpSkl2.SelectedIndex = cmp.Skill[1];
+            cbCmpSkl3.SelectedIndex = cmp.Skill[2];
+            cbCmpSkl4.SelectedIndex = cmp.Skill[3];
+            cbCmpSkl5.SelectedIndex = cmp.Skill[4];
+            cbCmpSkl6.SelectedIndex = cmp.Skill[5];
+            cbCmpSkl7.SelectedIndex = cmp.Skill[6];
+            cbCmpSkl8.SelectedIndex = cmp.Skill[7];
+            cbCmpLSkl1.SelectedIndex = cmp.LearnedSkill[0];
+            cbCmpLSkl2.SelectedIndex = cmp.LearnedSkill[1];
+            cbCmpLSkl3.SelectedIndex = cmp.LearnedSkill[2];
+            cbCmpLSkl4.SelectedIndex = cmp.LearnedSkill[3];
+            cbCmpLSkl5.SelectedIndex = cmp.LearnedSkill[4];
+            cbCmpLSkl6.SelectedIndex = cmp.LearnedSkill[5];
+            cbCmpLSkl7.SelectedIndex = cmp.LearnedSkill[6];
+            cbCmpLSkl8.SelectedIndex = cmp.LearnedSkill[7];
+            numCmpLSkl1.Value = cmp.LearnedSkillLevel[0];
+            numCmpLSkl2.Value = cmp.LearnedSkillLevel[1];
+            numCmpLSkl3.Value = cmp.LearnedSkillLevel[2];
+            numCmpLSkl4.Value = cmp.LearnedSkillLevel[3];
+            numCmpLSkl5.Value = cmp.LearnedSkillLevel[4];
+            numCmpLSkl6.Value = cmp.LearnedSkillLevel[5];
+            numCmpLSkl7.Value = cmp.LearnedSkillLevel[6];
+            numCmpLSkl8.Value = cmp.LearnedSkillLevel[7];
+            cbCmpRace.SelectedIndex = cmp.Race;
+        }
+        /* <summary> Saves the compendium data when a demon is selected. </summary>*/
+        private void btnCmp_Click(object sender, EventArgs e)
+        {
+            int lvIndex = lvCmp.SelectedItems[0].Index;
+            SaveCompendiumUI();
+            cmp.SaveData(lvIndex);
+        }
+        /* <summary> Save the inputted value for the compendium. </summary>*/
+        private void SaveCompendiumUI()
+        {
+            cmp.Level = (int)numCmpStat1.Value;
+            cmp.HP = (int)numCmpStat2.Value;
+            cmp.MP = (int)numCmpStat3.Value;
+            cmp.Strength = (int)numCmpStat4.Value;
+            cmp.Vitality = (int)numCmpStat5.Value;
+            cmp.Magic = (int)numCmpStat6.Value;
+            cmp.Agility = (int)numCmpStat7.Value;
+            cmp.Luck = (int)numCmpStat8.Value;
+
+            cmp.ElementAffinity[0] = smtv.GetValue("Resistance", cbCmpEle1.Text);
+            cmp.ElementAffinity[1] = smtv.GetValue("Resistance", cbCmpEle2.Text);
+            cmp.ElementAffinity[2] = smtv.GetValue("Resistance", cbCmpEle3.Text);
+            cmp.ElementAffinity[3] = smtv.GetValue("Resistance", cbCmpEle4.Text);
+            cmp.ElementAffinity[4] = smtv.GetValue("Resistance", cbCmpEle5.Text);
+            cmp.ElementAffinity[5] = smtv.GetValue("Resistance", cbCmpEle6.Text);
+            cmp.ElementAffinity[6] = smtv.GetValue("Resistance", cbCmpEle7.Text);
+            cmp.ElementAffinity[7] = smtv.GetValue("Resistance", cbCmpEle8.Text);
+            cmp.AilmentAffinity[0] = smtv.GetValue("Resistance", cbCmpAil1.Text);
+            cmp.AilmentAffinity[1] = smtv.GetValue("Resistance", cbCmpAil2.Text);
+            cmp.AilmentAffinity[2] = smtv.GetValue("Resistance", cbCmpAil3.Text);
+            cmp.AilmentAffinity[3] = smtv.GetValue("Resistance", cbCmpAil4.Text);
+            cmp.AilmentAffinity[4] = smtv.GetValue("Resistance", cbCmpAil5.Text);
+            cmp.AilmentAffinity[5] = smtv.GetValue("Resistance", cbCmpAil6.Text);
+
+            cmp.Potential[0] = (int)numCmpEle1.Value;
+            cmp.Potential[1] = (int)numCmpEle2.Value;
+            cmp.Potential[2] = (int)numCmpEle3.Value;
+            cmp.Potential[3] = (int)numCmpEle4.Value;
+            cmp.Potential[4] = (int)numCmpEle5.Value;
+            cmp.Potential[5] = (int)numCmpEle6.Value;
+            cmp.Potential[6] = (int)numCmpEle7.Value;
+            cmp.Potential[7] = (int)numCmpEle8.Value;
+            cmp.Potential[8] = (int)numCmpEle9.Value;
+            // The same crossing as in SetCompendiumUI.
+            cmp.Potential[9] = (int)numCmpEle11.Value;
+            cmp.Potential[10] = (int)numCmpEle10.Value;
+
+            cmp.Skill[0] = cbCmpSkl1.SelectedIndex;
+            cmp.Skill[1] = cbCmpSkl2.SelectedIndex;
+            cmp.Skill[2] = cbCmpSkl3.SelectedIndex;
+            cmp.Skill[3] = cbCmpSkl4.SelectedIndex;
+            cmp.Skill[4] = cbCmpSkl5.SelectedIndex;
+            cmp.Skill[5] = cbCmpSkl6.SelectedIndex;
+            cmp.Skill[6] = cbCmpSkl7.SelectedIndex;
+            cmp.Skill[7] = cbCmpSkl8.SelectedIndex;
+            cmp.LearnedSkill[0] = cbCmpLSkl1.SelectedIndex;
+            cmp.LearnedSkill[1] = cbCmpLSkl2.SelectedIndex;
+            cmp.LearnedSkill[2] = cbCmpLSkl3.SelectedIndex;
+            cmp.LearnedSkill[3] = cbCmpLSkl4.SelectedIndex;
+            cmp.LearnedSkill[4] = cbCmpLSkl5.SelectedIndex;
+            cmp.LearnedSkill[5] = cbCmpLSkl6.SelectedIndex;
+            cmp.LearnedSkill[6] = cbCmpLSkl7.SelectedIndex;
+            cmp.LearnedSkill[7] = cbCmpLSkl8.SelectedIndex;
+            cmp.LearnedSkillLevel[0] = (int)numCmpLSkl1.Value;
+            cmp.LearnedSkillLevel[1] = (int)numCmpLSkl2.Value;
+            cmp.LearnedSkillLevel[2] = (int)numCmpLSkl3.Value;
+            cmp.LearnedSkillLevel[3] = (int)numCmpLSkl4.Value;
+            cmp.LearnedSkillLevel[4] = (int)numCmpLSkl5.Value;
+            cmp.LearnedSkillLevel[5] = (int)numCmpLSkl6.Value;
+            cmp.LearnedSkillLevel[6] = (int)numCmpLSkl7.Value;
+            cmp.LearnedSkillLevel[7] = (int)numCmpLSkl8.Value;
+            cmp.Race = (byte)cbCmpRace.SelectedIndex;
+        }
+        /* <summary> Retrieves the enemy data when the enemy list index changes. </summary>*/
+        private void lvEne_ItemSelectionChanged(object sender, ListViewItemSelectionChangedEventArgs e)
+        {
+            if (lvEne.SelectedItems.Count > 0)
+            {
+                int lvIndex = lvEne.SelectedItems[0].Index;
+                ene.GetData(lvIndex);
+                SetEnemyUI();
+            }
+        }
+        /* <summary> Set the enemy UI with the selected data. </summary>*/
+        private void SetEnemyUI()
+        {
+            numEneStat1.Value = ene.Level;
+            numEneStat2.Value = ene.HP;
+            numEneStat3.Value = ene.MP;
+            numEneStat4.Value = ene.Strength;
+            numEneStat5.Value = ene.Vitality;
+            numEneStat6.Value = ene.Magic;
+            numEneStat7.Value = ene.Agility;
+            numEneStat8.Value = ene.Luck;
+
+            cbEneEle1.SelectedIndex = cbEneEle1.FindStringExact(smtv.GetName("Resistance", ene.ElementAffinity[0]));
+            cbEneEle2.SelectedIndex = cbEneEle2.FindStringExact(smtv.GetName("Resistance", ene.ElementAffinity[1]));
+            cbEneEle3.SelectedIndex = cbEneEle3.FindStringExact(smtv.GetName("Resistance", ene.ElementAffinity[2]));
+            cbEneEle4.SelectedIndex = cbEneEle4.FindStringExact(smtv.GetName("Resistance", ene.ElementAffinity[3]));
+            cbEneEle5.SelectedIndex = cbEneEle5.FindStringExact(smtv.GetName("Resistance", ene.ElementAffinity[4]));
+            cbEneEle6.SelectedIndex = cbEneEle6.FindStringExact(smtv.GetName("Resistance", ene.ElementAffinity[5]));
+            cbEneEle7.SelectedIndex = cbEneEle7.FindStringExact(smtv.GetName("Resistance", ene.ElementAffinity[6]));
+            cbEneEle8.SelectedIndex = cbEneEle8.FindStringExact(smtv.GetName("Resistance", ene.ElementAffinity[7]));
+            cbEneAil1.SelectedIndex = cbEneAil1.FindStringExact(smtv.GetName("Resistance", ene.AilmentAffinity[0]));
+            cbEneAil2.SelectedIndex = cbEneAil2.FindStringExact(smtv.GetName("Resistance", ene.AilmentAffinity[1]));
+            cbEneAil3.SelectedIndex = cbEneAil3.FindStringExact(smtv.GetName("Resistance", ene.AilmentAffinity[2]));
+            cbEneAil4.SelectedIndex = cbEneAil4.FindStringExact(smtv.GetName("Resistance", ene.AilmentAffinity[3]));
+            cbEneAil5.SelectedIndex = cbEneAil5.FindStringExact(smtv.GetName("Resistance", ene.AilmentAffinity[4]));
+            cbEneAil6.SelectedIndex = cbEneAil6.FindStringExact(smtv.GetName("Resistance", ene.AilmentAffinity[5]));
+
+            numEneEle1.Value = ene.Potential[0];
+            numEneEle2.Value = ene.Potential[1];
+            numEneEle3.Value = ene.Potential[2];
+            numEneEle4.Value = ene.Potential[3];
+            numEneEle5.Value = ene.Potential[4];
+            numEneEle6.Value = ene.Potential[5];
+            numEneEle7.Value = ene.Potential[6];
+            numEneEle8.Value = ene.Potential[7];
+            numEneEle9.Value = ene.Potential[8];
+            // The crossing that SaveEnemyUI describes: numEneEle11 shows slot 9, numEneEle10 slot 10.
+            numEneEle11.Value = ene.Potential[9];
+            numEneEle10.Value = ene.Potential[10];
+
+            numEneTurn.Value = ene.TurnAmount;
+            numEneExp.Value = ene.Experience;
+            numEneMon.Value = ene.Money;
+            cbEneSkl1.SelectedIndex = ene.Skill[0];
+            cbEneSkl2.SelectedIndex = ene.Skill[1];
+            cbEneSkl3.SelectedIndex = ene.Skill[2];
+            cbEneSkl4.SelectedIndex = ene.Skill[3];
+            cbEneSkl5.SelectedIndex = ene.Skill[4];
+            cbEneSkl6.SelectedIndex = ene.Skill[5];
+            cbEneSkl7.SelectedIndex = ene.Skill[6];
+            cbEneSkl8.SelectedIndex = ene.Skill[7];
+            cbEneItm1.SelectedIndex = ene.Item[0];
+            numEneCha1.Value = ene.ItemChance[0];
+            cbEneQst1.SelectedIndex = cbEneQst1.FindStringExact(smtv.GetName("Quest", ene.ItemQuest[0]));
+            cbEneItm2.SelectedIndex = ene.Item[1];
+            numEneCha2.Value = ene.ItemChance[1];
+            cbEneQst2.SelectedIndex = cbEneQst2.FindStringExact(smtv.GetName("Quest", ene.ItemQuest[1]));
+            cbEneItm3.SelectedIndex = ene.Item[2];
+            numEneCha3.Value = ene.ItemChance[2];
+            cbEneQst3.SelectedIndex = cbEneQst3.FindStringExact(smtv.GetName("Quest", ene.ItemQuest[2]));
+        }
+        /* <summary> Saves the enemy data when an enemy is selected. </summary>*/
+        private void btnEne_Click(object sender, EventArgs e)
+        {
+            int lvIndex = lvEne.SelectedItems[0].Index;
+            SaveEnemyUI();
+            ene.SaveData(lvIndex);
+        }
         /* <summary> Save the inputted value for enemies. </summary>*/
         private void SaveEnemyUI()
         {
