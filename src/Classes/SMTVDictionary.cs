@@ -14,8 +14,8 @@ namespace SMTVEditor.Classes
         private Dictionary<string, List<KeyValuePair<int, string>>> entries = new Dictionary<string, List<KeyValuePair<int, string>>>();
 
         /// <summary>
-        /// Reads the names file. A line with fewer than three fields is passed over; the name is
-        /// everything after the second comma, so it may hold commas itself.
+        /// Reads the names file. A line with fewer than three fields, such as the header, is passed
+        /// over; the name is everything after the second comma, so it may hold commas itself.
         /// </summary>
         public void SetDictionary()
         {
