@@ -2,7 +2,6 @@ using System;
 using System.IO;
 using System.Reflection;
 using System.Windows.Forms;
-using SMTVEditor;
 using Xunit;
 
 namespace SMTVEditor.Tests
