@@ -536,7 +536,6 @@ namespace SMTVEditor {
             // 
             // Main
             // 
-            AutoScaleDimensions = new SizeF(7F, 15F);
             AutoScaleMode = AutoScaleMode.Font;
             ClientSize = new Size(1184, 561);
             Controls.Add(tabMain);

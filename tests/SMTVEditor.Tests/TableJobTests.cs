@@ -25,6 +25,8 @@ namespace SMTVEditor.Tests
             Assert.Equal(46, Ctl<ComboBox>("cbCmpRace").Items.Count);
             Assert.Equal(1256, Ctl<ListView>("lvEnc").Items.Count);
             Assert.Equal(2100, Ctl<ListView>("lvEvt").Items.Count);
+            // Shown at the designer's sizes: a shrunk Save button draws no label under Mono.
+            Assert.Equal(new System.Drawing.Size(121, 23), Ctl<Button>("btnCmp").Size);
         }
 
         private static Control[] Descendants(Control control)
