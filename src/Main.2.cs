@@ -198,6 +198,7 @@ namespace SMTVEditor
         /* <summary> Saves the compendium data when a demon is selected. </summary>*/
         private void btnCmp_Click(object sender, EventArgs e)
         {
+            if (lvCmp.SelectedItems.Count == 0) return;
             int lvIndex = lvCmp.SelectedItems[0].Index;
             SaveCompendiumUI();
             cmp.SaveData(lvIndex);
@@ -342,6 +343,7 @@ namespace SMTVEditor
         /* <summary> Saves the enemy data when an enemy is selected. </summary>*/
         private void btnEne_Click(object sender, EventArgs e)
         {
+            if (lvEne.SelectedItems.Count == 0) return;
             int lvIndex = lvEne.SelectedItems[0].Index;
             SaveEnemyUI();
             ene.SaveData(lvIndex);
@@ -617,8 +619,10 @@ namespace SMTVEditor
         /* <summary> Saves the active skill data when a skill is selected. </summary>*/
         private void btnAct_Click(object sender, EventArgs e)
         {
-            // This needs a selected row. The index is taken before saving, so the edited values go
-            // to the row whose data is shown.
+            // This needs a selected row: with none (a click on the list's blank space clears it)
+            // nothing is saved. The index is taken before saving, so the edited values go to the
+            // row whose data is shown.
+            if (lvAct.SelectedItems.Count == 0) return;
             int lvIndex = lvAct.SelectedItems[0].Index;
             // The controls are copied into act first, and SaveData then writes them to the entry.
             // Reversing these two steps would write the previous values.
@@ -736,6 +740,7 @@ namespace SMTVEditor
         /* <summary> Save the user inputted data into the list selection.</summary>*/
         private void btnPas_Click(object sender, EventArgs e)
         {
+            if (lvPas.SelectedItems.Count == 0) return;
             int lvIndex = lvPas.SelectedItems[0].Index;
             SavePassiveSkillUI();
             pas.SaveData(lvIndex);
@@ -913,6 +918,7 @@ namespace SMTVEditor
         /* <summary> Saves the consumable item data when an item is selected. </summary>*/
         private void btnCon_Click(object sender, EventArgs e)
         {
+            if (lvCon.SelectedItems.Count == 0) return;
             // The index is read first, then the controls are copied into con and saved to that
             // entry. Saving before copying would write stale values.
             int lvIndex = lvCon.SelectedItems[0].Index;

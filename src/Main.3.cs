@@ -72,6 +72,7 @@ namespace SMTVEditor
 
         private void btnEss_Click(object sender, EventArgs e)
         {
+            if (lvEss.SelectedItems.Count == 0) return;
             // The save button works on the row selected now. SaveEssenceUI copies the controls
             // into ess before SaveData writes record i.
             int i = lvEss.SelectedItems[0].Index;
@@ -109,6 +110,7 @@ namespace SMTVEditor
 
         private void btnKey_Click(object sender, EventArgs e)
         {
+            if (lvKey.SelectedItems.Count == 0) return;
             int i = lvKey.SelectedItems[0].Index;
             this.SaveKeyUI();
             key.SaveData(i);
@@ -140,6 +142,7 @@ namespace SMTVEditor
 
         private void btnRel_Click(object sender, EventArgs e)
         {
+            if (lvRel.SelectedItems.Count == 0) return;
             int i = lvRel.SelectedItems[0].Index;
             this.SaveRelicUI();
             rel.SaveData(i);
@@ -208,6 +211,7 @@ namespace SMTVEditor
 
         private void btnMir_Click(object sender, EventArgs e)
         {
+            if (lvMir.SelectedItems.Count == 0) return;
             int i = lvMir.SelectedItems[0].Index;
             this.SaveMiracleUI();
             mir.SaveData(i);
@@ -313,6 +317,7 @@ namespace SMTVEditor
 
         private void btnEnc_Click(object sender, EventArgs e)
         {
+            if (lvEnc.SelectedItems.Count == 0) return;
             // The seven chance boxes are summed as decimals before the cast, so the check sees the
             // exact total. For example 40 + 30 + 20 + 10 + 0 + 0 + 0 gives 100 and is saved, while
             // 40 + 30 + 20 + 5 gives 95 and nothing is written.
@@ -377,6 +382,7 @@ namespace SMTVEditor
 
         private void btnEvt_Click(object sender, EventArgs e)
         {
+            if (lvEvt.SelectedItems.Count == 0) return;
             int i = lvEvt.SelectedItems[0].Index;
             this.SaveEncounterEventUI();
             evt.SaveData(i);
@@ -451,6 +457,7 @@ namespace SMTVEditor
 
         private void btnShp_Click(object sender, EventArgs e)
         {
+            if (lvShp.SelectedItems.Count == 0) return;
             int i = lvShp.SelectedItems[0].Index;
             this.SaveShopUI();
             shp.SaveData(i);

@@ -124,6 +124,12 @@ namespace SMTVEditor.Tests
             Put16(data, at + 40, 30);
             data[at + 66] = 4;
             Assert.Equal(data, File.ReadAllBytes(path));
+
+            // A click on the list's blank space clears the selection: Save then writes nothing.
+            Ctl<ListView>("lvAct").Items[1].Selected = false;
+            Ctl<NumericUpDown>("numActStat3").Value = 40;
+            Save("btnAct_Click");
+            Assert.Equal(data, File.ReadAllBytes(path));
         }
 
         [Fact]
