@@ -436,7 +436,7 @@ namespace SMTVEditor
             string[] passiveSkills = smtv.GetAllNames("PassiveSkill");
             string[] races = smtv.GetAllNames("Race");
             string[] recEffects = smtv.GetAllNames("RecoveryEffect");
-            string[] resistsances = smtv.GetAllNames("SkillResistance");
+            string[] resistances = smtv.GetAllNames("SkillResistance");
             string[] scope = smtv.GetAllNames("Target");
 
             // A width of -2 sizes the column to its header text.
@@ -468,18 +468,18 @@ namespace SMTVEditor
             cbActAil2.Items.AddRange(ailments);
             cbActEff1.Items.AddRange(effects);
             cbActEff2.Items.AddRange(effects);
-            cbActRes1.Items.AddRange(resistsances);
-            cbActRes2.Items.AddRange(resistsances);
-            cbActRes3.Items.AddRange(resistsances);
-            cbActRes4.Items.AddRange(resistsances);
-            cbActRes5.Items.AddRange(resistsances);
-            cbActRes6.Items.AddRange(resistsances);
-            cbActRes7.Items.AddRange(resistsances);
+            cbActRes1.Items.AddRange(resistances);
+            cbActRes2.Items.AddRange(resistances);
+            cbActRes3.Items.AddRange(resistances);
+            cbActRes4.Items.AddRange(resistances);
+            cbActRes5.Items.AddRange(resistances);
+            cbActRes6.Items.AddRange(resistances);
+            cbActRes7.Items.AddRange(resistances);
             cbActREff.Items.AddRange(recEffects);
             cbActRace1.Items.AddRange(races);
             cbActRace2.Items.AddRange(races);
             cbPasLth.Items.AddRange(lethal);
-            cbPasRes.Items.AddRange(resistsances);
+            cbPasRes.Items.AddRange(resistances);
             cbPasEff1.Items.AddRange(passiveEffects);
             cbPasEff2.Items.AddRange(passiveEffects);
             cbPasEle.Items.AddRange(elements);
@@ -777,9 +777,7 @@ namespace SMTVEditor
             string[] demon = smtv.GetAllNames("Demon");
             string[] essences = smtv.GetAllNames("Essence");
             string[] icon = smtv.GetAllNames("Icon");
-            // Inside this method, key names this array and hides the member key used in
-            // miItm_Click.
-            string[] key = smtv.GetAllNames("Key");
+            string[] keys = smtv.GetAllNames("Key");
             string[] race = smtv.GetAllNames("Race");
             string[] recovery = smtv.GetAllNames("RecoveryEffect");
             string[] relic = smtv.GetAllNames("Relic");
@@ -799,9 +797,9 @@ namespace SMTVEditor
                 ListViewItem itemName = new(essences[i]);
                 lvEss.Items.Insert(i, itemName);
             }
-            for (int i = 0; i < key.Length; i++)
+            for (int i = 0; i < keys.Length; i++)
             {
-                ListViewItem itemName = new(key[i]);
+                ListViewItem itemName = new(keys[i]);
                 lvKey.Items.Insert(i, itemName);
             }
             for (int i = 0; i < relic.Length; i++)
