@@ -55,12 +55,11 @@ namespace SMTVEditor
         {
             int ptr = s_DataPtr + (id * s_DataBlk);
             byte[] data = new byte[s_DataBlk];
-            int blk = s_DataBlk;
             
             using ( FileStream reader = new FileStream(this.FilePath, FileMode.Open) )
             { 
                 reader.Seek(ptr, SeekOrigin.Begin);
-                reader.Read(data, 0, blk);
+                reader.Read(data, 0, s_DataBlk);
             }
             // BitConverter uses the machine's byte order, but SaveData's BinaryWriter always
             // writes little-endian, so the two agree only on little-endian hosts. ID and NameID

@@ -45,11 +45,10 @@ namespace SMTVEditor
             // 0x8665.
             int ptr = s_DataPtr + (id * s_DataBlk);
             byte[] b = new byte[s_DataBlk];
-            int len = s_DataBlk;
             using (FileStream fs = new FileStream(FilePath, FileMode.Open))
             {
                 fs.Seek(ptr, SeekOrigin.Begin);
-                fs.Read(b, 0, len);
+                fs.Read(b, 0, s_DataBlk);
             }
 
             ID = BitConverter.ToInt32(b, 0);

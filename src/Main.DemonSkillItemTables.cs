@@ -447,13 +447,11 @@ namespace SMTVEditor
             // number.
             for (int i = 0; i < activeSkills.Length; i++)
             {
-                ListViewItem itemName = new(activeSkills[i]);
-                lvAct.Items.Insert(i, itemName);
+                lvAct.Items.Insert(i, new ListViewItem(activeSkills[i]));
             }
             for (int i = 0; i < passiveSkills.Length; i++)
             {
-                ListViewItem itemName = new(passiveSkills[i]);
-                lvPas.Items.Insert(i, itemName);
+                lvPas.Items.Insert(i, new ListViewItem(passiveSkills[i]));
             }
             // Every box takes its list index as the stored code. The order returned by GetAllNames
             // is therefore the mapping from code to name.
@@ -789,23 +787,19 @@ namespace SMTVEditor
             lvRel.Columns.Add("Name", -2, HorizontalAlignment.Left);
             for (int i = 0; i < consumables.Length; i++)
             {
-                ListViewItem itemName = new(consumables[i]);
-                lvCon.Items.Insert(i, itemName);
+                lvCon.Items.Insert(i, new ListViewItem(consumables[i]));
             }
             for (int i = 0; i < essences.Length; i++)
             {
-                ListViewItem itemName = new(essences[i]);
-                lvEss.Items.Insert(i, itemName);
+                lvEss.Items.Insert(i, new ListViewItem(essences[i]));
             }
             for (int i = 0; i < keys.Length; i++)
             {
-                ListViewItem itemName = new(keys[i]);
-                lvKey.Items.Insert(i, itemName);
+                lvKey.Items.Insert(i, new ListViewItem(keys[i]));
             }
             for (int i = 0; i < relic.Length; i++)
             {
-                ListViewItem itemName = new(relic[i]);
-                lvRel.Items.Insert(i, itemName);
+                lvRel.Items.Insert(i, new ListViewItem(relic[i]));
             }
             cbConSkl.Items.AddRange(skills);
             cbConIcon.Items.AddRange(icon);
@@ -874,9 +868,8 @@ namespace SMTVEditor
             lblConIDTxt.Text = con.ID.ToString();
             numConOrd.Value = con.OrderID;
             cbConSkl.SelectedIndex = con.SkillID;
-            // Icon is cast to int because SelectedIndex takes an int; the value must still be less
-            // than the number of icon names.
-            cbConIcon.SelectedIndex = (int)con.Icon;
+            // The icon is the box's position, so it must be less than the number of icon names.
+            cbConIcon.SelectedIndex = con.Icon;
             numConMax.Value = con.MaxStock;
             numConBuy.Value = con.BuyPrice;
             numConSell.Value = con.SellPrice;

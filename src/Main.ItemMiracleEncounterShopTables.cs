@@ -163,8 +163,7 @@ namespace SMTVEditor
             lvMir.Columns.Add("Name", -2, HorizontalAlignment.Left);
             foreach (string name in names)
             {
-                ListViewItem lvi = new ListViewItem(name);
-                lvMir.Items.Add(lvi);
+                lvMir.Items.Add(new ListViewItem(name));
             }
             // Types are added in list order, so SelectedIndex matches the stored type value.
             cbMirType.Items.AddRange(types);
@@ -172,9 +171,7 @@ namespace SMTVEditor
 
         private void miMir_Click(object sender, EventArgs e)
         {
-            string filename = "Miracle";
-            bool valid = fc.ValidateFile(filename);
-            if (valid) {
+            if (fc.ValidateFile("Miracle")) {
                 mir.FilePath = fc.FilePath;
                 tabMain.SelectedTab = tabMir;
                 btnMir.Enabled = true;
@@ -236,15 +233,13 @@ namespace SMTVEditor
             // which records can be reached.
             for (int i = 0; i < 1256; i++)
             {
-                ListViewItem lvi = new ListViewItem(i.ToString());
-                lvEnc.Items.Add(lvi);
+                lvEnc.Items.Add(new ListViewItem(i.ToString()));
             }
             // Encounter events are listed as the plain indices 0 to 2099. The row index is the
             // record index passed to evt.GetData and evt.SaveData.
             for (int i = 0; i < 2100; i++)
             {
-                ListViewItem lvi2 = new ListViewItem(i.ToString());
-                lvEvt.Items.Add(lvi2);
+                lvEvt.Items.Add(new ListViewItem(i.ToString()));
             }
             cbEncDem.Items.AddRange(demons);
             cbEvtMus.Items.AddRange(files);
@@ -258,9 +253,7 @@ namespace SMTVEditor
 
         private void miEnc_Click(object sender, EventArgs e)
         {
-            string filename = "Encounter";
-            bool valid = fc.ValidateFile(filename);
-            if (valid) {
+            if (fc.ValidateFile("Encounter")) {
                 enc.FilePath = fc.FilePath;
                 // Encounters and encounter events share one validated file, so both take the same
                 // path.
@@ -411,8 +404,7 @@ namespace SMTVEditor
             // record 65.
             for (int i = 0; i < 66; i++)
             {
-                ListViewItem lvi = new ListViewItem("Item " + (i+1).ToString());
-                lvShp.Items.Add(lvi);
+                lvShp.Items.Add(new ListViewItem("Item " + (i+1).ToString()));
             }
             cbShpItm.Items.AddRange(items);
             cbShpFlg.Items.AddRange(flags);
@@ -420,9 +412,7 @@ namespace SMTVEditor
 
         private void miShp_Click(object sender, EventArgs e)
         {
-            string filename = "Shop";
-            bool valid = fc.ValidateFile(filename);
-            if (valid) {
+            if (fc.ValidateFile("Shop")) {
                 shp.FilePath = fc.FilePath;
                 tabMain.SelectedTab = tabShp;
                 btnShp.Enabled = true;

@@ -42,13 +42,12 @@ namespace SMTVEditor
         public void GetData(int id)
         {
             int ptr = s_DataPtr + (id * s_DataBlk);
-            int blk = s_DataBlk;
             byte[] data = new byte[s_DataBlk];
 
             using (FileStream reader = new FileStream(this.FilePath, FileMode.Open))
             {
                 reader.Seek(ptr, SeekOrigin.Begin);
-                reader.Read(data, 0, blk);
+                reader.Read(data, 0, s_DataBlk);
             }
             this.ID = BitConverter.ToInt32(data, 0);
             this.IncreaseMaxHP = data[4];

@@ -28,12 +28,11 @@ namespace SMTVEditor
         {
             int ptr = s_DataPtr + (id * s_DataBlk);
             byte[] data = new byte[s_DataBlk];
-            int blk = s_DataBlk;
 
             using (FileStream reader = new FileStream(this.FilePath, FileMode.Open))
             {
                 reader.Seek(ptr, SeekOrigin.Begin);
-                reader.Read(data, 0, blk);
+                reader.Read(data, 0, s_DataBlk);
             }
             this.ItemID = BitConverter.ToInt32(data, 0);
             this.FlagID = BitConverter.ToInt32(data, 4);
